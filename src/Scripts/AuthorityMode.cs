@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace valbedex
+{
+    public enum AuthorityMode
+    {
+        Server,
+        Client
+    }
+}

@@ -1,0 +1,5 @@
+interface IBoard
+{
+    public void SetText(string str);
+    public string GetText();
+}

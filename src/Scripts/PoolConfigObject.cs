@@ -1,0 +1,11 @@
+using System;
+using UnityEngine;
+namespace valbedex
+{
+    [Serializable]
+    struct PoolConfigObject
+    {
+        public GameObject Prefab;
+        public int PrewarmCount;
+    }
+}

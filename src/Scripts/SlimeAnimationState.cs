@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public enum SlimeAnimationState
+{
+    Idle,
+    Walk,
+    Jump,
+    Attack,
+    Damage
+}

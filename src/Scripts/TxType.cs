@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace valbedex
+{
+    public enum TxType
+    {
+        MintHunter,
+        GoMining,
+        ExitMining
+    }
+}

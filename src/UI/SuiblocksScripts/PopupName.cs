@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace valbedex.UI
+{
+    public enum PopupName
+    {
+        None,
+        EstimateGasFee,
+        MintNotify,
+    }
+}

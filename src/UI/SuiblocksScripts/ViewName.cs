@@ -1,0 +1,12 @@
+namespace valbedex.UI
+{
+    public enum ViewName
+    {
+        None,
+        Login,
+        SelectHunter,
+        MintHunter,
+        Inventory,
+        Gameplay = 100
+    }
+}
