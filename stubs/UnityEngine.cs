@@ -5,7 +5,3 @@ namespace UnityEngine
     {
     }
 }
-
-namespace UnityEngine.UI
-{
-}
