@@ -1,5 +1,5 @@
 interface IBoard
 {
-    public void SetText(string str);
-    public string GetText();
+    void SetText(string str);
+    string GetText();
 }
